@@ -6,7 +6,8 @@ public partial class MainWindow : Window
 
     public MainWindow()
     {
-        
+        InitializeComponent();
+        Preview.ObjectForScripting = new PreviewScriptBridge(this);
 
     }
 }
